@@ -1,0 +1,65 @@
+using System;
+using System.ServiceModel;
+using System.ServiceModel.Description;
+using System.Net.Security;
+using System.Security.Cryptography.X509Certificates;
+
+namespace BSyncSetup.core
+{
+    public class WSClientFactory
+    {
+        static BSyncSetup.CodexContractWS.SoapHeaderSELROZO soapheader = null;
+        private static BSyncSetup.CodexContractWS.ContractSoapClient client;
+
+        public static BSyncSetup.CodexContractWS.ContractSoapClient GetClient()
+        {
+            
+            if (client != null)
+            {
+                return client;
+            }
+
+            BasicHttpBinding binding = new BasicHttpBinding();
+            binding.Security.Mode = BasicHttpSecurityMode.TransportCredentialOnly;
+            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
+            binding.UseDefaultWebProxy = false;
+            binding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.Basic;
+            binding.Security.Transport.Realm = "";
+            binding.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;
+            binding.Security.Message.AlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Default;
+            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
+
+            string url = "http://beta.service.example/Services/Contracts/contract.asmx";
+            EndpointAddress endpointAdress = new EndpointAddress(url);
+
+            ContractDescription description = new ContractDescription("CodexContractWS.ContractSoap");
+
+            ServiceEndpoint enpoint = new ServiceEndpoint(description, binding, endpointAdress);
+            enpoint.Address = endpointAdress; // new endpoint to another server/client uri
+            enpoint.Binding.SendTimeout = TimeSpan.FromMinutes(20);
+            enpoint.Binding.ReceiveTimeout = TimeSpan.FromMinutes(20);
+          
+            client = new BSyncSetup.CodexContractWS.ContractSoapClient(binding, endpointAdress);
+
+            if (client.State != CommunicationState.Opened)
+                client.Open();
+
+            return client;
+        }
+
+        public static BSyncSetup.CodexContractWS.SoapHeaderSELROZO GetSoapHeader(string User, string Pass)
+        {
+
+            if (soapheader != null)
+            {
+                return soapheader;
+            }
+
+            return new BSyncSetup.CodexContractWS.SoapHeaderSELROZO
+                {
+                    User = User,
+                    Password = Pass
+                };
+        }
+    }
+}
