@@ -10,7 +10,7 @@ namespace BSyncSetup.core
 
             BSyncSetup.CodexContractWS.MethodResponseOfString ret = client.IsValidContract(WSClientFactory.GetSoapHeader(user, pass), contractnumber);
 
-            if (ret.Status == BSyncSetup.CodexContractWS.ReturnStatus.Succeeded)
+            if (ret.Status == BSyncSetup.CodexContractWS.StatusResponse.Success)
             {
                 return true;
             }
