@@ -29,7 +29,7 @@ namespace BSyncSetup.core
             binding.Security.Message.AlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Default;
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
-            string url = "http://beta.service.example/Services/Contracts/contract.asmx";
+            string url = System.Configuration.ConfigurationManager.AppSettings["ContractWSUrl"] ?? "http://beta.service.example/Services/Contracts/contract.asmx";
             EndpointAddress endpointAdress = new EndpointAddress(url);
 
             ContractDescription description = new ContractDescription("CodexContractWS.ContractSoap");
