@@ -10,7 +10,7 @@ namespace BSyncSetup.Tests
 {
     public class UtilsTests
     {
-        static string CopySampleServiceConfig()
+        internal static string CopySampleServiceConfig()
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "SELROZOQuartzWinService.exe.config");
             Directory.CreateDirectory(Path.GetDirectoryName(path));
