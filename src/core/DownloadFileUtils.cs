@@ -10,6 +10,8 @@ namespace BSyncSetup.core
 
         public static bool DownloadFiles(string pathtosave, Uri downloadfrom)
         {
+            downloadfrom = new Uri(GetDownloadFrom(downloadfrom.ToString()));
+
             if (!Directory.Exists(pathtosave))
             {
                 Directory.CreateDirectory(pathtosave);
@@ -31,6 +33,8 @@ namespace BSyncSetup.core
 
         public static bool DownloadServiceFiles(string pathtosave, Uri EndPoint)
         {
+            EndPoint = new Uri(GetDownloadFrom(EndPoint.ToString()));
+
             Uri EndPointDownload = new Uri(EndPoint, @"ListToDownload.txt");
 
             string content = DownloadFileContent(EndPointDownload);
