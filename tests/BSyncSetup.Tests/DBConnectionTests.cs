@@ -54,6 +54,7 @@ namespace BSyncSetup.Tests
             db.SetParameterValue("Cliente", lastsync);
 
             string[] tables = ConfigurationManager.AppSettings["Tables"].Split(';');
+            Assert.Equal(new SyncConfigList().GetDefaultConfigList().Select(config => config.Key), tables);
             Assert.Equal(tables.Length, db.GetRowCount("FLASH_PARAMETER"));
             Assert.Equal(lastsync, db.GetParameter("Cliente").DATEVALUE);
             Assert.Equal(DateTime.Today.AddDays(-365 * 3), db.GetParameter(tables.Last()).DATEVALUE.Value.Date);
