@@ -267,7 +267,7 @@ class Session(socketserver.BaseRequestHandler):
             self.send(error('Cannot open database "%s" requested by the login. The login failed.' % database, 4060, 11)
                       + error("Login failed for user '%s'." % user, 18456, 14) + done(DONE_ERROR, -1))
             return False
-        self.db = sqlite3.connect(path, timeout=30, isolation_level=None, detect_types=sqlite3.PARSE_DECLTYPES, check_same_thread=False)
+        self.db = sqlite3.connect(path, timeout=30, isolation_level=None, detect_types=sqlite3.PARSE_DECLTYPES)
         self.db.execute("PRAGMA journal_mode=WAL")
         self.db.execute("CREATE TEMP VIEW sysobjects AS SELECT rowid AS id, name, type AS xtype FROM main.sqlite_master")
         self.db.create_function("getdate", 0, lambda: store_datetime(datetime.datetime.now()))
