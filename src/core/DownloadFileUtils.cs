@@ -64,14 +64,14 @@ namespace BSyncSetup.core
 
             try
             {
-                string pathtosave = System.IO.Path.GetDirectoryName(path);
+                string pathtosave = path;
 
                 if (!System.IO.Directory.Exists(pathtosave))
                 {
                     System.IO.Directory.CreateDirectory(pathtosave);
                 }
 
-                string filename = Path.Combine(Path.GetDirectoryName(path), Path.GetFileName(fileuri.ToString()));
+                string filename = Path.Combine(path, Path.GetFileName(fileuri.ToString()));
 
                 if (Path.GetExtension(filename).Equals(".hide"))
                 {

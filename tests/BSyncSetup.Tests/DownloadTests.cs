@@ -26,7 +26,7 @@ namespace BSyncSetup.Tests
                 foreach (Func<string, Uri, bool> download in new Func<string, Uri, bool>[] { DownloadFileUtils.DownloadFiles, DownloadFileUtils.DownloadServiceFiles })
                 {
                     string folder = NewFolder();
-                    Assert.True(download(folder, withoutslash));
+                    Assert.True(download(folder.TrimEnd(Path.DirectorySeparatorChar), withoutslash));
                     foreach (string listed in File.ReadAllLines(Path.Combine(updates, "ListToDownload.txt")))
                     {
                         Assert.Equal(File.ReadAllText(Path.Combine(updates, listed)), File.ReadAllText(Path.Combine(folder, listed.Replace(".hide", ""))));
