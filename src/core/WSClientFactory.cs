@@ -14,13 +14,15 @@ namespace BSyncSetup.core
         public static BSyncSetup.CodexContractWS.ContractSoapClient GetClient()
         {
             
-            if (client != null)
+            if (client != null && client.State == CommunicationState.Opened)
             {
                 return client;
             }
 
+            string url = System.Configuration.ConfigurationManager.AppSettings["ContractWSUrl"] ?? "http://beta.service.example/Services/Contracts/contract.asmx";
+
             BasicHttpBinding binding = new BasicHttpBinding();
-            binding.Security.Mode = BasicHttpSecurityMode.TransportCredentialOnly;
+            binding.Security.Mode = new Uri(url).Scheme == Uri.UriSchemeHttps ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.TransportCredentialOnly;
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
             binding.UseDefaultWebProxy = false;
             binding.Security.Transport.ProxyCredentialType = HttpProxyCredentialType.Basic;
@@ -29,7 +31,6 @@ namespace BSyncSetup.core
             binding.Security.Message.AlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Default;
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
-            string url = System.Configuration.ConfigurationManager.AppSettings["ContractWSUrl"] ?? "http://beta.service.example/Services/Contracts/contract.asmx";
             EndpointAddress endpointAdress = new EndpointAddress(url);
 
             ContractDescription description = new ContractDescription("CodexContractWS.ContractSoap");
