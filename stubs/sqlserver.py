@@ -300,7 +300,8 @@ class Session(socketserver.BaseRequestHandler):
                 cursor = self.db.execute(statement, values)
                 rows = cursor.fetchall()
             except (sqlite3.Error, ValueError) as ex:
-                out += error(str(ex))
+                missing = re.match(r"no such table: (\S+)", str(ex))
+                out += error("Invalid object name '%s'." % missing.group(1), 208) if missing else error(str(ex))
                 return out + (done(DONE_ERROR, -1, kind=0xFE) if in_proc else done(DONE_ERROR, -1))
             if cursor.description:
                 out += encode_rows([column[0] for column in cursor.description], rows)

@@ -232,7 +232,7 @@ namespace BSyncSetup.core
                 {
                     listtablerows.Add(new TableRows() { Table = item, Rows = this.GetRowCount(item) });
                 }
-                catch
+                catch (SqlException notfound) when (notfound.Number == 208)
                 {
                     listtablerows.Add(new TableRows() { Table = string.Format("não achou {0}", item), Rows = 0 });
                 }
