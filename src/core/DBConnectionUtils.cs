@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace BSyncSetup.core
 {
-    public class DBConnectionUtils
+    public class DBConnectionUtils : IDisposable
     {
         private string User;
         private string Pass;
@@ -53,6 +53,10 @@ namespace BSyncSetup.core
             catch
             {
                 throw new Exception(string.Format("Não conseguiu autenticar o usuário {0}.", user));
+            }
+            finally
+            {
+                connection.Close();
             }
 
             if (!string.IsNullOrEmpty(path))
@@ -241,6 +245,10 @@ namespace BSyncSetup.core
             return listtablerows;
         }
 
+        public void Dispose()
+        {
+            connection.Dispose();
+        }
 
     }
 
