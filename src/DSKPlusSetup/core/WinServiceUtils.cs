@@ -32,13 +32,18 @@ namespace DSKPlusSetup.core
                 System.Configuration.Install.ManagedInstallerClass.InstallHelper(new string[] { @"/u", srvpath });
 
             }
-            catch (InvalidOperationException)
+            catch (InvalidOperationException) when (!ServiceExists(servicename))
             {
                 return true;
             }
             catch (Exception undoerr)
             {
                 throw new Exception(string.Format("{0}-{1}", @"O serviço não existe.", undoerr.Message));
+            }
+            finally
+            {
+                if (sc != null)
+                    sc.Dispose();
             }
 
             return true;
@@ -51,17 +56,18 @@ namespace DSKPlusSetup.core
 
             System.Configuration.Install.ManagedInstallerClass.InstallHelper(new string[] { srvpath });
 
-            sc = new ServiceController(servicename);
-
-            sc.Start();
-
-            try
+            using (sc = new ServiceController(servicename))
             {
-                sc.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromMinutes(3));
-            }
-            catch (Exception ex)
-            {
-                throw new Exception(string.Format("\n{0}{1}", "Não foi possível iniciar o Serviço.\n", ex.ToString()));
+                sc.Start();
+
+                try
+                {
+                    sc.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromMinutes(3));
+                }
+                catch (Exception ex)
+                {
+                    throw new Exception(string.Format("\n{0}{1}", "Não foi possível iniciar o Serviço.\n", ex.ToString()));
+                }
             }
 
             return true;
@@ -71,9 +77,11 @@ namespace DSKPlusSetup.core
         {
             try
             {
-                System.Runtime.InteropServices.SafeHandle handle = new ServiceController(servicename).ServiceHandle;
-
-                return true;
+                using (ServiceController sc = new ServiceController(servicename))
+                using (System.Runtime.InteropServices.SafeHandle handle = sc.ServiceHandle)
+                {
+                    return true;
+                }
             }
             catch (Exception)
             {
