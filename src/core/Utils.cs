@@ -15,7 +15,6 @@ namespace BSyncSetup.core
     {
         public static void ChangeServiceNameInAppConfig(string PathAppConfig, string ServiceName)
         {
-            XmlDocument xmldocconfig = new XmlDocument();
             var appconfig = XElement.Parse(System.IO.File.ReadAllText(PathAppConfig));
 
             var srvname = appconfig.Elements("appSettings").First().Elements().Where(element => element.FirstAttribute.ToString().Contains("ServiceName")).First();
@@ -28,7 +27,6 @@ namespace BSyncSetup.core
         
         public static void AddContractElement(string PathAppConfig, string Contract) 
         {
-            XmlDocument xmldocconfig = new XmlDocument();
             var appconfig = XElement.Parse(System.IO.File.ReadAllText(PathAppConfig));
 
             var contract = appconfig.Elements("appSettings").First().Elements().Where(element => element.FirstAttribute.ToString().Contains("Contract")).First();
@@ -40,7 +38,6 @@ namespace BSyncSetup.core
         
         public static void ChangeDllsJobsName(string PathAppConfig, string JobsName) 
         {
-            XmlDocument xmldocconfig = new XmlDocument();
             var appconfig = XElement.Parse(System.IO.File.ReadAllText(PathAppConfig));
 
             var dlljob = appconfig.Elements("appSettings").First().Elements().Where(element => element.FirstAttribute.ToString().Contains("DllJob")).First();
@@ -54,7 +51,6 @@ namespace BSyncSetup.core
         {
             string stype = srvtype == ServiceType.DataBaseJobStore ? "DataBaseService" : "RAMJobStore";
 
-            XmlDocument xmldocconfig = new XmlDocument();
             var appconfig = XElement.Parse(System.IO.File.ReadAllText(PathAppConfig));
 
             var srvType = appconfig.Elements("appSettings").First().Elements().Where(element => element.FirstAttribute.ToString().Contains("ServiceType")).First();
@@ -66,7 +62,6 @@ namespace BSyncSetup.core
 
         public static void ChangeBrivoraWSAsmx(string PathAppConfig, string Asmx)
         {
-            XmlDocument xmldocconfig = new XmlDocument();
             var appconfig = XElement.Parse(System.IO.File.ReadAllText(PathAppConfig));
 
             appconfig.Elements("system.serviceModel")
@@ -79,7 +74,6 @@ namespace BSyncSetup.core
 
         public static void ChangeConnectionString(string PathAppConfig, string ConnectionName, string UserName, string Pass, string ServerName, string Catalog)
         {
-            XmlDocument xmldocconfig = new XmlDocument();
             var appconfig = XElement.Parse(System.IO.File.ReadAllText(PathAppConfig));
 
             string ConnectionString = GetStrConnectionString(UserName, Pass, ServerName, Catalog);
@@ -104,12 +98,11 @@ namespace BSyncSetup.core
 
         public static void ChangeUpdateServerPaths(string PathAppConfig, string NewValue)
         {
-            XmlDocument xmldocconfig = new XmlDocument();
             var appconfig = XElement.Parse(System.IO.File.ReadAllText(PathAppConfig));
 
-            var contract = appconfig.Elements("appSettings").First().Elements().Where(element => element.FirstAttribute.ToString().Contains("UpdateServerPaths")).First();
-            contract.SetAttributeValue("key", "UpdateServerPaths");
-            contract.SetAttributeValue("value", NewValue);
+            var updateserverpaths = appconfig.Elements("appSettings").First().Elements().Where(element => element.FirstAttribute.ToString().Contains("UpdateServerPaths")).First();
+            updateserverpaths.SetAttributeValue("key", "UpdateServerPaths");
+            updateserverpaths.SetAttributeValue("value", NewValue);
 
             appconfig.Save(PathAppConfig);    
         }
