@@ -78,11 +78,6 @@ namespace BSyncSetup.core
 
         public FLASH_PARAMETER GetParameter(string parameter)
         {
-            string sql = string.Format("SELECT * FROM FLASH_PARAMETER WHERE PARAMETER = '{0}'", parameter);
-
-            var cmd = connection.CreateCommand();
-
-
             using (var dc = new DataClasses1DataContext(connection))
             {
                 return dc.FLASH_PARAMETERs.Where(item => item.PARAMETER == parameter).First();
@@ -145,7 +140,7 @@ namespace BSyncSetup.core
         {
             try
             {
-                var any = dc.FLASH_PARAMETERs.Any();
+                dc.FLASH_PARAMETERs.Any();
             }
             catch
             {
@@ -160,11 +155,10 @@ namespace BSyncSetup.core
 
                 string sql = @"create table FLASH_PARAMETER (PARAMETER VARCHAR(100) NOT NULL PRIMARY KEY, VALUE VARCHAR(MAX), DATEVALUE DATETIME NULL) ";
 
-                string dt = DateTime.Today.AddYears(-3).ToString(@"yyyy-MM-dd hh:mm:ss");
                 int index = 0;
                 foreach (var item in tables)
                 {
-                    sql += string.Format(" insert into FLASH_PARAMETER values ({{{0}}}, null, getdate() - 365 * 3)", index++, dt);
+                    sql += string.Format(" insert into FLASH_PARAMETER values ({{{0}}}, null, getdate() - 365 * 3)", index++);
                 }
 
                 dc.ExecuteCommand(sql, tables);
