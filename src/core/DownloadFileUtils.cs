@@ -64,11 +64,9 @@ namespace BSyncSetup.core
 
             try
             {
-                string pathtosave = path;
-
-                if (!System.IO.Directory.Exists(pathtosave))
+                if (!System.IO.Directory.Exists(path))
                 {
-                    System.IO.Directory.CreateDirectory(pathtosave);
+                    System.IO.Directory.CreateDirectory(path);
                 }
 
                 string filename = Path.Combine(path, Path.GetFileName(fileuri.ToString()));
