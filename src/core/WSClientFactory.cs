@@ -29,18 +29,16 @@ namespace BSyncSetup.core
             binding.Security.Transport.Realm = "";
             binding.Security.Message.ClientCredentialType = BasicHttpMessageCredentialType.Certificate;
             binding.Security.Message.AlgorithmSuite = System.ServiceModel.Security.SecurityAlgorithmSuite.Default;
-            binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
-            EndpointAddress endpointAdress = new EndpointAddress(url);
+            EndpointAddress endpointAddress = new EndpointAddress(url);
 
             ContractDescription description = new ContractDescription("CodexContractWS.ContractSoap");
 
-            ServiceEndpoint enpoint = new ServiceEndpoint(description, binding, endpointAdress);
-            enpoint.Address = endpointAdress; // new endpoint to another server/client uri
-            enpoint.Binding.SendTimeout = TimeSpan.FromMinutes(20);
-            enpoint.Binding.ReceiveTimeout = TimeSpan.FromMinutes(20);
+            ServiceEndpoint endpoint = new ServiceEndpoint(description, binding, endpointAddress);
+            endpoint.Binding.SendTimeout = TimeSpan.FromMinutes(20);
+            endpoint.Binding.ReceiveTimeout = TimeSpan.FromMinutes(20);
           
-            client = new BSyncSetup.CodexContractWS.ContractSoapClient(binding, endpointAdress);
+            client = new BSyncSetup.CodexContractWS.ContractSoapClient(binding, endpointAddress);
 
             if (client.State != CommunicationState.Opened)
                 client.Open();
