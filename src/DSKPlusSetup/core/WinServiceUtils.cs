@@ -52,11 +52,10 @@ namespace DSKPlusSetup.core
         public static bool TryToInstallService(string path, string servicename)
         {            
             string srvpath = Path.Combine(path, @"SELROZOQuartzWinService.exe");
-            ServiceController sc = null;
 
             System.Configuration.Install.ManagedInstallerClass.InstallHelper(new string[] { srvpath });
 
-            using (sc = new ServiceController(servicename))
+            using (ServiceController sc = new ServiceController(servicename))
             {
                 sc.Start();
 
