@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using System.Xml;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml.XPath;
